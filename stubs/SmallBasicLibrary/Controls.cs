@@ -35,6 +35,7 @@ namespace Microsoft.SmallBasic.Library
 			button.Name = "Button" + global::Microsoft.SmallBasic.Library.Controls.buttons;
 			button.Text = caption.ToString();
 			button.AutoSize = true;
+			button.AutoSizeMode = global::System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 			button.Location = new global::System.Drawing.Point((int)left.Number, (int)top.Number);
 			button.Click += (sender, e) =>
 			{

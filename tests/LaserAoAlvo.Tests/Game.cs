@@ -55,11 +55,11 @@ internal static class Game
 	}
 
 	/// <summary>
-	/// Clicks the one button with that caption.
+	/// Clicks the last button added with that caption; each tick's redraw adds one more.
 	/// </summary>
 	internal static void Click(global::System.Windows.Forms.Form window, string caption)
 	{
-		global::System.Linq.Enumerable.Single(global::System.Linq.Enumerable.OfType<global::System.Windows.Forms.Button>(window.Controls), button => button.Text == caption).PerformClick();
+		global::System.Linq.Enumerable.Last(global::System.Linq.Enumerable.OfType<global::System.Windows.Forms.Button>(window.Controls), button => button.Text == caption).PerformClick();
 	}
 
 	/// <summary>
