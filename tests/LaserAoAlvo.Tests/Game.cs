@@ -122,6 +122,14 @@ internal static class Game
 	}
 
 	/// <summary>
+	/// Fields of the game, their texts joined by spaces.
+	/// </summary>
+	internal static string Fields(params string[] names)
+	{
+		return string.Join(" ", global::System.Linq.Enumerable.Select(names, global::Game.Field));
+	}
+
+	/// <summary>
 	/// A field of the game, as a number.
 	/// </summary>
 	internal static double Number(string name)

@@ -18,9 +18,9 @@ public sealed class RuleTests
 				{
 					global::Game.Key(window, border.Item1);
 				}
-				string ship = global::Game.Field("xdaverticeprincipala") + global::Game.Field("ydaverticeprincipala") + global::Game.Field("xdaverticeprincipalb") + global::Game.Field("ydaverticeprincipalb");
+				string ship = global::Game.Fields("xdaverticeprincipala", "ydaverticeprincipala", "xdaverticeprincipalb", "ydaverticeprincipalb");
 				global::Game.Key(window, border.Item1);
-				global::Xunit.Assert.Equal(ship, global::Game.Field("xdaverticeprincipala") + global::Game.Field("ydaverticeprincipala") + global::Game.Field("xdaverticeprincipalb") + global::Game.Field("ydaverticeprincipalb"));
+				global::Xunit.Assert.Equal(ship, global::Game.Fields("xdaverticeprincipala", "ydaverticeprincipala", "xdaverticeprincipalb", "ydaverticeprincipalb"));
 			}
 			global::Xunit.Assert.InRange(global::Game.Number("ydaverticeprincipalb"), 40d, 50d);
 		});
@@ -95,15 +95,15 @@ public sealed class RuleTests
 				global::Xunit.Assert.Equal(points, global::Game.Number("pontuação"));
 			}
 			global::Xunit.Assert.Equal(1000000d - 27000d - 6600d - 46500d, global::Game.Number("pontuação"));
-			global::Xunit.Assert.Equal("35 55 30 200", string.Join(" ", global::System.Linq.Enumerable.Select(new[] { "iniciodatemporestante", "limitedotemporestante", "segundosparageraralvos", "melhoriadarecompensa" }, global::Game.Field)));
+			global::Xunit.Assert.Equal("35 55 30 200", global::Game.Fields("iniciodatemporestante", "limitedotemporestante", "segundosparageraralvos", "melhoriadarecompensa"));
 			global::Game.Set("pontuação", 300d);
 			global::Game.Click(window, "Customizar cor dos alvos");
 			global::Game.Click(window, ">");
 			global::Xunit.Assert.Equal("Compra da LaserStore: Compra realizada com sucesso!", global::Game.ClickForMessage(window, "Comprar"));
-			global::Xunit.Assert.Equal("0 Blue", global::Game.Field("pontuação") + " " + global::Game.Field("cordosalvos"));
+			global::Xunit.Assert.Equal("0 Blue", global::Game.Fields("pontuação", "cordosalvos"));
 			global::Game.Click(window, ">");
 			global::Xunit.Assert.Equal("Falha na Compra: Você não tem pontos o suficiente para realizar essa compra!", global::Game.ClickForMessage(window, "Comprar"));
-			global::Xunit.Assert.Equal("0 Blue", global::Game.Field("pontuação") + " " + global::Game.Field("cordosalvos"));
+			global::Xunit.Assert.Equal("0 Blue", global::Game.Fields("pontuação", "cordosalvos"));
 		});
 	}
 
