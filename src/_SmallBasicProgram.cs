@@ -45,6 +45,7 @@ internal sealed class _SmallBasicProgram
 	private static global::Microsoft.SmallBasic.Library.Primitive xdaverticeh;
 	private static global::Microsoft.SmallBasic.Library.Primitive ydaverticeh;
 	private static global::Microsoft.SmallBasic.Library.Primitive segundosparageraralvos;
+	private static global::Microsoft.SmallBasic.Library.Primitive iniciodossegundosparageraralvos;
 	private static global::Microsoft.SmallBasic.Library.Primitive tutorialaberto;
 	private static global::Microsoft.SmallBasic.Library.Primitive passonotutorial;
 	private static global::Microsoft.SmallBasic.Library.Primitive laserstoreaberta;
@@ -142,6 +143,7 @@ internal sealed class _SmallBasicProgram
 		global::_SmallBasicProgram.telainicial();
 		global::_SmallBasicProgram.timerdageraçãodosalvos = 0d;
 		global::_SmallBasicProgram.segundosparageraralvos = 20d;
+		global::_SmallBasicProgram.iniciodossegundosparageraralvos = 20d;
 		global::_SmallBasicProgram.timerdoiniciodageraçãodabomba = 0d;
 		global::_SmallBasicProgram.segundosparagerarbombas = 20d;
 		global::_SmallBasicProgram.contagemdaaçãodabomba = 0d;
@@ -175,9 +177,10 @@ internal sealed class _SmallBasicProgram
 		// Movement multiplier. 1 is normal speed and becomes 2 after the speed upgrade.
 		global::_SmallBasicProgram.duplicarvelocidade = 1d;
 		global::_SmallBasicProgram.melhoriadarecompensa = 0d;
-		// Index 1 to 7 into the shop's colour list. It starts at 1 (Black), while the labels are
-		// filled in by the first arrow press.
+		// Index 1 to 7 into the shop's colour list. It starts at 1 (Black), with its labels.
 		global::_SmallBasicProgram.numerodacordacustomização = 1d;
+		global::_SmallBasicProgram.cordacustomização = "Preto";
+		global::_SmallBasicProgram.nomedacordacustomização = "Black";
 		global::_SmallBasicProgram.cordanave = "Gray";
 		global::_SmallBasicProgram.cordolaser = "DarkRed";
 		global::_SmallBasicProgram.cordosalvos = "Green";
@@ -192,6 +195,11 @@ internal sealed class _SmallBasicProgram
 	/// </summary>
 	internal static void exeprogram()
 	{
+		// After a loss the game-over screen stays until its button is clicked, so keys do nothing.
+		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.bloquearcontroles == "True"))
+		{
+			return;
+		}
 		// The one-second timer stays paused until the first key press after the home screen, shop
 		// or tutorial. This flag lets that first press resume it exactly once.
 		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.começartimer == "True"))
@@ -199,12 +207,11 @@ internal sealed class _SmallBasicProgram
 			global::Microsoft.SmallBasic.Library.Timer.Resume();
 			global::_SmallBasicProgram.começartimer = "False";
 		}
-		// Every key press clears the whole window and then redraws the game through
+		// Every key press in a round clears the whole window and then redraws the game through
 		// desenhandointerface. That includes the controls, so buttons are added again on each
 		// redraw.
 		global::Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
-		// While bloquearcontroles is "True" (after losing, or after leaving a round), movement and
-		// firing are ignored. The screen is still cleared and the game is still redrawn.
+		// While bloquearcontroles is "True" (after losing), movement and firing are ignored.
 		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.bloquearcontroles == "False"))
 		{
 			if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::Microsoft.SmallBasic.Library.GraphicsWindow.LastKey == "A", global::_SmallBasicProgram.limitea == "False")))
@@ -240,8 +247,9 @@ internal sealed class _SmallBasicProgram
 			// The ship dies when its centre (vertex a + 20 on each axis) lies strictly inside the
 			// bomb strip: x between the two projected edges and y between 240 and 360. The y
 			// limits match the 270..330 laser square projected the same way (270·2 − 300 = 240).
-			// This test runs on every key press while the bomb countdown flag is set.
-			if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::_SmallBasicProgram.xdaverticeprincipala + 20d > global::_SmallBasicProgram.xdopontoadabombanatela, global::_SmallBasicProgram.xdaverticeprincipala + 20d < global::_SmallBasicProgram.xdopontobdabombanatela), global::_SmallBasicProgram.ydaverticeprincipala + 20d > 240d), global::_SmallBasicProgram.ydaverticeprincipala + 20d < 360d)))
+			// This test runs on every key press once the bomb has exploded (count above 3), since
+			// only then does explodirbomba set this bomb's strip.
+			if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::_SmallBasicProgram.xdaverticeprincipala + 20d > global::_SmallBasicProgram.xdopontoadabombanatela, global::_SmallBasicProgram.xdaverticeprincipala + 20d < global::_SmallBasicProgram.xdopontobdabombanatela), global::_SmallBasicProgram.ydaverticeprincipala + 20d > 240d), global::_SmallBasicProgram.ydaverticeprincipala + 20d < 360d), (global::_SmallBasicProgram.contagemdaaçãodabomba > 3d))))
 			{
 				global::_SmallBasicProgram.perdeupelabombalaser = "True";
 				global::_SmallBasicProgram.perdeu();
@@ -297,7 +305,11 @@ internal sealed class _SmallBasicProgram
 		{
 			global::_SmallBasicProgram.limitew = "False";
 		}
-		global::_SmallBasicProgram.desenhandointerface();
+		// A bomb hit above has just shown the game-over screen, which the game must not cover.
+		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.bloquearcontroles == "False"))
+		{
+			global::_SmallBasicProgram.desenhandointerface();
+		}
 	}
 
 	/// <summary>
@@ -316,7 +328,7 @@ internal sealed class _SmallBasicProgram
 			global::_SmallBasicProgram.perdeupelabombalaser = "False";
 			global::_SmallBasicProgram.começartimer = "True";
 			global::_SmallBasicProgram.timerdageraçãodosalvos = 0d;
-			global::_SmallBasicProgram.segundosparageraralvos = 20d;
+			global::_SmallBasicProgram.segundosparageraralvos = global::_SmallBasicProgram.iniciodossegundosparageraralvos;
 			global::_SmallBasicProgram.temporestante = global::_SmallBasicProgram.iniciodatemporestante;
 			global::_SmallBasicProgram.telainicial();
 		}
@@ -338,7 +350,7 @@ internal sealed class _SmallBasicProgram
 			global::_SmallBasicProgram.perdeupelabombalaser = "False";
 			global::Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
 			global::_SmallBasicProgram.timerdageraçãodosalvos = 0d;
-			global::_SmallBasicProgram.segundosparageraralvos = 20d;
+			global::_SmallBasicProgram.segundosparageraralvos = global::_SmallBasicProgram.iniciodossegundosparageraralvos;
 			global::_SmallBasicProgram.temporestante = global::_SmallBasicProgram.iniciodatemporestante;
 			global::_SmallBasicProgram.telainicial();
 			global::Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
@@ -583,7 +595,8 @@ internal sealed class _SmallBasicProgram
 			global::Microsoft.SmallBasic.Library.Controls.AddButton("<", 750d, 285d);
 			global::Microsoft.SmallBasic.Library.Controls.AddButton(">", 850d, 285d);
 		}
-		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::Microsoft.SmallBasic.Library.Controls.GetButtonCaption(global::Microsoft.SmallBasic.Library.Controls.LastClickedButton) == "Comprar"))
+		// Until an item is selected the title is still "Titulo", and there is nothing to buy.
+		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::Microsoft.SmallBasic.Library.Primitive.op_And(global::Microsoft.SmallBasic.Library.Controls.GetButtonCaption(global::Microsoft.SmallBasic.Library.Controls.LastClickedButton) == "Comprar", global::_SmallBasicProgram.titulodacompra != "Titulo")))
 		{
 			// pontuação equals Max(pontuação, preço) exactly when the player has at least the
 			// price, so an exact balance is enough to buy. The second operand stops purchases once
@@ -625,9 +638,10 @@ internal sealed class _SmallBasicProgram
 					global::_SmallBasicProgram.preço = global::_SmallBasicProgram.preçodointervaloentregerações;
 					global::_SmallBasicProgram.nivel = global::_SmallBasicProgram.niveldointervaloentregerações;
 					global::_SmallBasicProgram.laserstore();
-					// This adds to the current interval only. The home-screen and game-over paths
-					// set segundosparageraralvos back to 20.
+					// This adds to the current interval and to the one the home-screen and
+					// game-over paths set segundosparageraralvos back to.
 					global::_SmallBasicProgram.segundosparageraralvos += 5d;
+					global::_SmallBasicProgram.iniciodossegundosparageraralvos += 5d;
 				}
 				if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.titulodacompra == "Melhorar velocidade"))
 				{
@@ -878,7 +892,11 @@ internal sealed class _SmallBasicProgram
 			global::_SmallBasicProgram.temporestante = global::_SmallBasicProgram.limitedotemporestante;
 		}
 		global::_SmallBasicProgram.temporestante -= 1d;
-		global::_SmallBasicProgram.desenhandointerface();
+		// Once perdeu has shown the game-over screen, the game is not drawn over it.
+		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.bloquearcontroles == "False"))
+		{
+			global::_SmallBasicProgram.desenhandointerface();
+		}
 	}
 
 	/// <summary>
@@ -1103,7 +1121,7 @@ internal sealed class _SmallBasicProgram
 		global::Microsoft.SmallBasic.Library.Timer.Pause();
 		global::_SmallBasicProgram.começartimer = "True";
 		global::_SmallBasicProgram.timerdageraçãodosalvos = 0d;
-		global::_SmallBasicProgram.segundosparageraralvos = 20d;
+		global::_SmallBasicProgram.segundosparageraralvos = global::_SmallBasicProgram.iniciodossegundosparageraralvos;
 	}
 
 	/// <summary>
@@ -1114,6 +1132,7 @@ internal sealed class _SmallBasicProgram
 	{
 		global::_SmallBasicProgram.bloquearcontroles = "False";
 		global::_SmallBasicProgram.iniciarcontagemdaaçãodabomba = "False";
+		global::_SmallBasicProgram.contagemdaaçãodabomba = 0d;
 		global::Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
 		global::Microsoft.SmallBasic.Library.Sound.PlayChime();
 		global::Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = 48d;

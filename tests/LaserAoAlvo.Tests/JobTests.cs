@@ -74,7 +74,8 @@ public sealed class JobTests
 
 	/// <summary>
 	/// J4: with the time limit bought twice a round starts at 25 s; each tick takes a second off,
-	/// after 20 ticks the targets move, and at 0 the round ends and keys no longer move the ship.
+	/// after 20 ticks the targets move, and at 0 the round ends on a screen that the game does not
+	/// cover and that keys leave as it is.
 	/// </summary>
 	[global::Xunit.Fact]
 	public void TheClockMovesTheTargetsAndEndsTheRound()
@@ -100,15 +101,18 @@ public sealed class JobTests
 			global::Xunit.Assert.Equal("False", global::Game.Field("bloquearcontroles"));
 			global::Game.Tick();
 			global::Xunit.Assert.Equal("True", global::Game.Field("bloquearcontroles"));
-			global::Xunit.Assert.Contains("Voltar a tela inicial", global::Game.Buttons(window));
+			global::Xunit.Assert.Equal(new[] { "Voltar a tela inicial" }, global::Game.Buttons(window));
 			global::Game.Key(window, global::System.Windows.Forms.Keys.D);
 			global::Xunit.Assert.Equal(480d, global::Game.Number("xdaverticeprincipala"));
+			global::Xunit.Assert.Equal("True", global::Game.Field("começartimer"));
+			global::Xunit.Assert.Equal(new[] { "Voltar a tela inicial" }, global::Game.Buttons(window));
 		});
 	}
 
 	/// <summary>
 	/// J5: the ticks count across rounds; on the 29th, or 20 ticks after, a bomb is placed, blinks
-	/// for four ticks and explodes, and the ship driven into its strip breaks.
+	/// for four ticks and explodes, and the ship driven into its strip breaks; the next bomb counts
+	/// from 0.
 	/// </summary>
 	[global::Xunit.Fact]
 	public void TheBombBreaksTheShipInItsStrip()
@@ -139,13 +143,16 @@ public sealed class JobTests
 			}
 			global::Xunit.Assert.Equal("True", global::Game.Field("perdeupelabombalaser"));
 			global::Xunit.Assert.Equal("True", global::Game.Field("bloquearcontroles"));
-			global::Xunit.Assert.Contains("Voltar a tela inicial", global::Game.Buttons(window));
+			global::Xunit.Assert.Equal(new[] { "Voltar a tela inicial" }, global::Game.Buttons(window));
+			global::Game.Click(window, "Voltar a tela inicial");
+			global::Xunit.Assert.Equal(0d, global::Game.Number("contagemdaaçãodabomba"));
 		});
 	}
 
 	/// <summary>
 	/// J6: "Voltar ao inicío" in a round and "Voltar a tela inicial" in the shop both show the home
-	/// screen and set the time and the target interval back; the next key starts a new round.
+	/// screen and set the time and the target interval, with the seconds bought for it, back; the
+	/// next key starts a new round.
 	/// </summary>
 	[global::Xunit.Fact]
 	public void LeavingARoundGoesHome()
@@ -161,13 +168,13 @@ public sealed class JobTests
 			global::Game.Click(window, "Voltar ao inicío");
 			global::Xunit.Assert.Equal(new[] { "Fazer um Tutorial", "Ir a LaserStore" }, global::Game.Buttons(window));
 			global::Xunit.Assert.Equal(15d, global::Game.Number("temporestante"));
-			global::Xunit.Assert.Equal(20d, global::Game.Number("segundosparageraralvos"));
+			global::Xunit.Assert.Equal(25d, global::Game.Number("segundosparageraralvos"));
 			global::Xunit.Assert.Equal("True", global::Game.Field("começartimer"));
 			global::Game.Click(window, "Ir a LaserStore");
 			global::Game.ClickForMessage(window, "Comprar");
 			global::Game.Click(window, "Voltar a tela inicial");
 			global::Xunit.Assert.Equal(new[] { "Fazer um Tutorial", "Ir a LaserStore" }, global::Game.Buttons(window));
-			global::Xunit.Assert.Equal(20d, global::Game.Number("segundosparageraralvos"));
+			global::Xunit.Assert.Equal(30d, global::Game.Number("segundosparageraralvos"));
 			global::Game.Key(window, global::System.Windows.Forms.Keys.D);
 			global::Xunit.Assert.Equal("False", global::Game.Field("começartimer"));
 			global::Xunit.Assert.Equal(488d, global::Game.Number("xdaverticeprincipala"));

@@ -108,8 +108,8 @@ public sealed class RuleTests
 	}
 
 	/// <summary>
-	/// While a bomb counts down, a press with the ship's centre strictly inside its strip ends the
-	/// round; one beside it, on its edge, or above or below it does not.
+	/// Once a bomb has exploded, a press with the ship's centre strictly inside its strip ends the
+	/// round; one beside it, on its edge, or above or below it does not, nor one while it blinks.
 	/// </summary>
 	[global::Xunit.Fact]
 	public void APressInsideTheBombStripEndsTheRound()
@@ -118,14 +118,20 @@ public sealed class RuleTests
 		{
 			global::Game.Key(window, global::System.Windows.Forms.Keys.S, 10);
 			global::Game.Set("iniciarcontagemdaaçãodabomba", "True");
+			global::Game.Set("contagemdaaçãodabomba", 4d);
 			foreach (double[] strip in new[] { new[] { 190d, 310d }, new[] { 500d, 620d }, new[] { 440d, 560d } })
 			{
 				global::Game.Set("xdopontoadabombanatela", strip[0]);
 				global::Game.Set("xdopontobdabombanatela", strip[1]);
+				global::Game.Set("xdabombalaser", strip[0] / 2d + 250d);
 				global::Game.Key(window, global::System.Windows.Forms.Keys.Space);
 				global::Xunit.Assert.Equal("False", global::Game.Field("perdeupelabombalaser"));
 			}
+			global::Game.Set("contagemdaaçãodabomba", 3d);
 			global::Game.Key(window, global::System.Windows.Forms.Keys.W);
+			global::Xunit.Assert.Equal("False", global::Game.Field("perdeupelabombalaser"));
+			global::Game.Set("contagemdaaçãodabomba", 4d);
+			global::Game.Key(window, global::System.Windows.Forms.Keys.Space);
 			global::Xunit.Assert.Equal("True", global::Game.Field("perdeupelabombalaser"));
 			global::Xunit.Assert.Equal("True", global::Game.Field("bloquearcontroles"));
 		});
