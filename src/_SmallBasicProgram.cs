@@ -305,11 +305,7 @@ internal sealed class _SmallBasicProgram
 		{
 			global::_SmallBasicProgram.limitew = "False";
 		}
-		// A bomb hit above has just shown the game-over screen, which the game must not cover.
-		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.bloquearcontroles == "False"))
-		{
-			global::_SmallBasicProgram.desenhandointerface();
-		}
+		global::_SmallBasicProgram.desenhandointerface();
 	}
 
 	/// <summary>
@@ -892,11 +888,7 @@ internal sealed class _SmallBasicProgram
 			global::_SmallBasicProgram.temporestante = global::_SmallBasicProgram.limitedotemporestante;
 		}
 		global::_SmallBasicProgram.temporestante -= 1d;
-		// Once perdeu has shown the game-over screen, the game is not drawn over it.
-		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.bloquearcontroles == "False"))
-		{
-			global::_SmallBasicProgram.desenhandointerface();
-		}
+		global::_SmallBasicProgram.desenhandointerface();
 	}
 
 	/// <summary>
@@ -905,6 +897,11 @@ internal sealed class _SmallBasicProgram
 	/// </summary>
 	internal static void desenhandointerface()
 	{
+		// Once perdeu has shown the game-over screen, the game is not drawn over it.
+		if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::_SmallBasicProgram.bloquearcontroles == "True"))
+		{
+			return;
+		}
 		global::Microsoft.SmallBasic.Library.GraphicsWindow.PenColor = global::_SmallBasicProgram.cordofundo;
 		// The 500×300 inner rectangle plus four corner lines make a perspective view. That view
 		// matches the x/2 + 250, y/2 + 150 mapping used for the laser.
