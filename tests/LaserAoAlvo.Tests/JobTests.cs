@@ -4,7 +4,7 @@
 public sealed class JobTests
 {
 	/// <summary>
-	/// J1: the start opens the titled 1000×600 window with the home screen's buttons.
+	/// The start opens the titled 1000×600 window with the home screen's buttons.
 	/// </summary>
 	[global::Xunit.Fact]
 	public void StartShowsTheHomeScreen()
@@ -19,7 +19,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J2: a key on the home screen starts the clock and the round; W, A, S, D move the ship's
+	/// A key on the home screen starts the clock and the round; W, A, S, D move the ship's
 	/// two vertices by their own steps, and the game is drawn with its button.
 	/// </summary>
 	[global::Xunit.Fact]
@@ -43,7 +43,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J3: from the start, 13 × D and 4 × W aim at target b; Enter hits it, and so does a mouse
+	/// From the start, 13 × D and 4 × W aim at target b; Enter hits it, and so does a mouse
 	/// press in the next round; after a click on a button, Enter still fires.
 	/// </summary>
 	[global::Xunit.Fact]
@@ -73,7 +73,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J4: with the time limit bought twice a round starts at 25 s; each tick takes a second off,
+	/// With the time limit bought twice a round starts at 25 s; each tick takes a second off,
 	/// after 20 ticks the targets move, and at 0 the round ends on a screen that the game does not
 	/// cover and that keys leave as it is.
 	/// </summary>
@@ -110,7 +110,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J5: the ticks count across rounds; on the 29th, or 20 ticks after, a bomb is placed, blinks
+	/// The ticks count across rounds; on the 29th, or 20 ticks after, a bomb is placed, blinks
 	/// for four ticks and explodes, and the ship driven into its strip breaks; the next bomb counts
 	/// from 0.
 	/// </summary>
@@ -150,7 +150,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J6: "Voltar ao inicío" in a round and "Voltar a tela inicial" in the shop both show the home
+	/// "Voltar ao inicío" in a round and "Voltar a tela inicial" in the shop both show the home
 	/// screen and set the time and the target interval, with the seconds bought for it, back; the
 	/// next key starts a new round.
 	/// </summary>
@@ -182,7 +182,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J7: the tutorial shows step 1 with its buttons; ">" goes through the seven steps and back to
+	/// The tutorial shows step 1 with its buttons; ">" goes through the seven steps and back to
 	/// 1, "<" from 1 goes to 7.
 	/// </summary>
 	[global::Xunit.Fact]
@@ -209,7 +209,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J8: the shop sells the speed upgrade, then refuses it at "Max", and refuses an upgrade the
+	/// The shop sells the speed upgrade, then refuses it at "Max", and refuses an upgrade the
 	/// points no longer pay for; the next round moves the ship twice as far.
 	/// </summary>
 	[global::Xunit.Fact]
@@ -237,7 +237,7 @@ public sealed class JobTests
 	}
 
 	/// <summary>
-	/// J9: the colour picker steps through the seven colours both ways; the bought colours are
+	/// The colour picker steps through the seven colours both ways; the bought colours are
 	/// the ship's and the arena's in the next round.
 	/// </summary>
 	[global::Xunit.Fact]
