@@ -287,7 +287,7 @@ namespace Microsoft.SmallBasic.Library
 		private static void NewImage()
 		{
 			global::System.Drawing.Size size = global::Microsoft.SmallBasic.Library.GraphicsWindow.window.ClientSize;
-			global::Microsoft.SmallBasic.Library.GraphicsWindow.image = new global::System.Drawing.Bitmap(global::System.Math.Max(size.Width, 1), global::System.Math.Max(size.Height, 1));
+			global::Microsoft.SmallBasic.Library.GraphicsWindow.image = new global::System.Drawing.Bitmap(size.Width, size.Height);
 			global::Microsoft.SmallBasic.Library.GraphicsWindow.Draw(graphics => graphics.Clear(global::System.Drawing.Color.White));
 		}
 

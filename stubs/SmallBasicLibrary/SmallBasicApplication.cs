@@ -19,11 +19,7 @@ namespace Microsoft.SmallBasic.Library.Internal
 		/// </summary>
 		public static void EndProgram()
 		{
-			global::System.Windows.Forms.Form window = global::Microsoft.SmallBasic.Library.GraphicsWindow.Window;
-			if (window != null && !window.IsDisposed)
-			{
-				global::System.Windows.Forms.Application.Run(window);
-			}
+			global::System.Windows.Forms.Application.Run(global::Microsoft.SmallBasic.Library.GraphicsWindow.Window);
 		}
 	}
 }
